@@ -84,11 +84,9 @@ namespace Meca
             // so only an existing folder is preselected in the dialog.
             if (System.IO.Directory.Exists(txtPATH.Text))
             { fbdPATH.SelectedPath = (@txtPATH.Text); }
-            // The dialog result is not read, so SelectedPath is copied back whether the user
-            // confirms or cancels. When the path was preselected, cancelling leaves the box
-            // unchanged.
-            fbdPATH.ShowDialog();
-            txtPATH.Text = fbdPATH.SelectedPath;
+            // SelectedPath is copied back only when the user confirms, so cancelling keeps the box.
+            if (fbdPATH.ShowDialog() == DialogResult.OK)
+            { txtPATH.Text = fbdPATH.SelectedPath; }
         }
 
         /// <summary>

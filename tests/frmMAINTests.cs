@@ -32,9 +32,10 @@ namespace Meca.Tests
 
         /// <summary>
         /// Clicks a button while a timer closes every other open form (a MessageBox or the folder
-        /// browser), as a user would dismiss it; returns the captions of the forms it closed.
+        /// browser), as a user would dismiss it, or clicks its <paramref name="answer"/> button;
+        /// returns the captions of the forms it closed.
         /// </summary>
-        private List<string> Click(string button)
+        private List<string> Click(string button, string answer = null)
         {
             List<string> closed = new List<string>();
             using (Timer timer = new Timer { Interval = 300 })
@@ -44,7 +45,8 @@ namespace Meca.Tests
                     foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
                     {
                         closed.Add(other.Text);
-                        other.Close();
+                        Button reply = other.Controls.OfType<Button>().FirstOrDefault(b => b.Text == answer);
+                        if (reply != null) { reply.PerformClick(); } else { other.Close(); }
                     }
                 };
                 timer.Start();
@@ -73,15 +75,17 @@ namespace Meca.Tests
         }
 
         [Fact]
-        public void ExploreOpensBrowserAndCopiesPathBack()
+        public void ExploreOpensBrowserAndCopiesPathBackOnlyWhenConfirmed()
         {
             Get<TextBox>("txtPATH").Text = root;
-            Assert.Single(Click("bEXPLORE"));
+            Assert.Single(Click("bEXPLORE", "OK"));
             Assert.Equal(root, Get<TextBox>("txtPATH").Text);
 
             Get<TextBox>("txtPATH").Text = Path.Combine(root, "absent");
-            Assert.Single(Click("bEXPLORE"));
-            Assert.NotEqual(Path.Combine(root, "absent"), Get<TextBox>("txtPATH").Text);
+            Assert.Single(Click("bEXPLORE", "Cancel"));
+            Assert.Equal(Path.Combine(root, "absent"), Get<TextBox>("txtPATH").Text);
+            Assert.Single(Click("bEXPLORE", "OK"));
+            Assert.Equal(root, Get<TextBox>("txtPATH").Text);
         }
 
         [Fact]

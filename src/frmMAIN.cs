@@ -83,7 +83,7 @@ namespace Meca
             // Directory.Exists returns false for an empty or malformed path rather than throwing,
             // so only an existing folder is preselected in the dialog.
             if (System.IO.Directory.Exists(txtPATH.Text))
-            { fbdPATH.SelectedPath = (@txtPATH.Text); }
+            { fbdPATH.SelectedPath = txtPATH.Text; }
             // SelectedPath is copied back only when the user confirms, so cancelling keeps the box.
             if (fbdPATH.ShowDialog() == DialogResult.OK)
             { txtPATH.Text = fbdPATH.SelectedPath; }
